@@ -1,0 +1,27 @@
+using System;
+using System.Globalization;
+using BelneVel.KRCModel.Robot.Movement;
+using Xunit;
+
+namespace BelneVel.KRCModel.Robot.Tests
+{
+    public class PositionTextTests
+    {
+        [Fact]
+        public void EachPositionPrintsEveryFieldUnderItsName()
+        {
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+
+            Frame frame = new Frame { A = 1, B = 2, C = 3, X = 4.5, Y = 5, Z = 6 };
+            Assert.Equal("{Frame: A 1, B 2, C 3, X 4.5, Y 5, Z 6 }", frame.ToString());
+
+            Pos pos = new Pos { A = 1, B = 2, C = 3, X = 4, Y = 5, Z = 6, Status = 7, Turn = 8 };
+            Assert.Equal("{Pos: A 1, B 2, C 3, X 4, Y 5, Z 6, S 7, T 8 }", pos.ToString());
+
+            E6Pos e6Pos = new E6Pos { A = 1, B = 2, C = 3, X = 4, Y = 5, Z = 6, Status = 7, Turn = 8,
+                E1 = 9, E2 = 10, E3 = 11, E4 = 12, E5 = 13, E6 = 14 };
+            Assert.Equal("{E6Pos: A 1, B 2, C 3, X 4, Y 5, Z 6, S 7, T 8, E1 9, E2 10, E3 11, E4 12, E5 13, E6 14 }",
+                e6Pos.ToString());
+        }
+    }
+}
