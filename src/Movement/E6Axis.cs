@@ -49,7 +49,7 @@ namespace BelneVel.KRCModel.Robot.Movement
             // Placeholders 0 to 11 must stay aligned with the twelve arguments. Adding an axis
             // means adding both a placeholder and an argument, or String.Format throws
             // FormatException.
-            return String.Format("{{E6Axis: A1 {0}, A2 {1}, A3 {2}, A4 {3}, A5 {4}, A6 {5}, E1{6}, E2{7}, E3{8}, E4{9}, E5{10}, E6{11} }}",
+            return String.Format("{{E6Axis: A1 {0}, A2 {1}, A3 {2}, A4 {3}, A5 {4}, A6 {5}, E1 {6}, E2 {7}, E3 {8}, E4 {9}, E5 {10}, E6 {11} }}",
                 A1, A2, A3, A4, A5, A6, E1, E2, E3, E4, E5, E6); 
         }
 	}
