@@ -17,7 +17,7 @@ namespace BelneVel.KRCModel.Robot.Tests
             public Int32 DisposeTrueCalls;
 
             public override event EventHandler Changed { add { } remove { } }
-            public override String Name { get { return "$OV_PRO"; } }
+            public override String Name { get { return "OVERRIDE"; } }
             public override Object RawValue { get; set; }
             public override ADSValue ADSValue { get; set; }
             public override VariableInfo Refresh() { return this; }
