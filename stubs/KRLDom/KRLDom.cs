@@ -1,5 +1,5 @@
 // Stands in for the outside BelneVel.KRLDom assembly, which cannot be had: only the two types
-// that src/Variables/Info.cs uses, and no member that the library calls.
+// that src/Variables/Info.cs uses, with no members, as no line calls one.
 using System;
 
 namespace BelneVel.KRLDom
