@@ -1,4 +1,3 @@
-using System;
 using BelneVel.KRCModel.Robot.Interpreter;
 using Xunit;
 
