@@ -57,12 +57,12 @@ namespace BelneVel.KRCModel.Robot.Interpreter
         public override Boolean Equals(Object obj)
         {
             // The as-cast also accepts subclasses, so equality ignores the runtime type.
-            KRLLinePragma froh = obj as KRLLinePragma;
-            if (froh == null)
+            KRLLinePragma other = obj as KRLLinePragma;
+            if (other == null)
                 return false;
-            if (FullName != froh.FullName)
+            if (FullName != other.FullName)
                 return false;
-            if (LineNumber != froh.LineNumber)
+            if (LineNumber != other.LineNumber)
                 return false;
             return true;
         }
